@@ -13,13 +13,15 @@ namespace Torrimex.Obdatra.UI.Tests
 	public abstract class ThemeTestBase : IDisposable
 	{
 		protected static readonly string StaticDataDirectory = AppSettingsHelper.ObdatraStaticDataDirectory;
+		private static readonly string _settingsFile = Path.Combine(StaticDataDirectory, "GUIUserSettings.xml");
 		private static readonly bool _mouseConnected = AppSettingsHelper.IsMouseConnected;
 
 		static ThemeTestBase()
 		{
 			SaveUserSettings("Palette", "Night");
-			ThemeController.Instance.ToString();
-			File.Delete(Path.Combine(StaticDataDirectory, "GUIUserSettings.xml"));
+			// The first touch: ThemeController starts up with the Night palette saved.
+			GC.KeepAlive(ThemeController.Instance);
+			File.Delete(_settingsFile);
 		}
 
 		/// <summary>
@@ -30,12 +32,12 @@ namespace Torrimex.Obdatra.UI.Tests
 			string xml = "<GUIUserSettings>";
 			for (int i = 0; i < namesAndValues.Length; i += 2)
 				xml += "<Setting Name=\"" + namesAndValues[i] + "\" Value=\"" + namesAndValues[i + 1] + "\" />";
-			File.WriteAllText(Path.Combine(StaticDataDirectory, "GUIUserSettings.xml"), xml + "</GUIUserSettings>");
+			File.WriteAllText(_settingsFile, xml + "</GUIUserSettings>");
 		}
 
 		public void Dispose()
 		{
-			File.Delete(Path.Combine(StaticDataDirectory, "GUIUserSettings.xml"));
+			File.Delete(_settingsFile);
 			AppSettingsHelper.ObdatraStaticDataDirectory = StaticDataDirectory;
 			AppSettingsHelper.Product = ProductCode.L3;
 			AppSettingsHelper.TopMenuOffOverride = false;
