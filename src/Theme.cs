@@ -89,7 +89,7 @@ namespace Torrimex.Obdatra.UI
 		private const int DEFAULT_CONTROL_PANEL_BUTTON_HEIGHT = 65;
 		private const int DEFAULT_CONTROL_PANEL_BUTTON_SPACING = 10;
 		private const int DEFAULT_CONTROL_PANEL_MENU_SPACER = 5;
-		private const int DEFAULT_CONTROL_PANEL_X = 689;
+		private const int DEFAULT_CONTROL_PANEL_X = 688;
 		private const int DEFAULT_CONTROL_PANEL_Y = 0;
 		/// <summary>
 		/// Popups start directly under the system message panel, which is 37 high.
@@ -298,8 +298,9 @@ namespace Torrimex.Obdatra.UI
 
 					newSizeImage = (Image)objectValue;
 					// Every image is replaced at load time by a new scaled Bitmap, so GetImage
-					// returns this copy rather than the resource image.
+					// returns this copy, and the resource image is disposed.
 					newSizeImage = new Bitmap(newSizeImage, this.ScaleImageSize(newSizeImage.Width, newSizeImage.Height));
+					((Image)objectValue).Dispose();
 					objectValue = newSizeImage;
 					}
 				else if(objectValue is Font) {
@@ -525,9 +526,13 @@ namespace Torrimex.Obdatra.UI
 					_colors.Clear();
 					_colors = null;
 
+					foreach(Image image in _images.Values)
+						image.Dispose();
 					_images.Clear();
 					_images = null;
 
+					foreach(Font font in _fonts.Values)
+						font.Dispose();
 					_fonts.Clear();
 					_fonts = null;
 				}
@@ -568,8 +573,8 @@ namespace Torrimex.Obdatra.UI
 		private Font AdjustFontSizeForResolution(Font rawFont)
 		{
 			// Only the width is compared, so a screen 800 wide with a different height keeps the
-			// raw fonts.
-			if(_currentScreenResolution.Width == DEFAULT_SCREEN_WIDTH)
+			// raw fonts. A key that is not in the theme gives null at any width.
+			if((_currentScreenResolution.Width == DEFAULT_SCREEN_WIDTH) || (rawFont == null))
 			{
 				return rawFont;
 			}

@@ -162,6 +162,9 @@ namespace Torrimex.Obdatra.UI
 				themeList[0] = themeFileList[0].Name.Split('.')[0];
 				themeList[1] = themeFileList[2].Name.Split('.')[0];
 				themeList[2] = themeFileList[1].Name.Split('.')[0];
+				// Any theme file past the third keeps its place in the listing.
+				for (int i = 3; i < themeFileList.Length; i++)
+					themeList[i] = themeFileList[i].Name.Split('.')[0];
 			}
 			catch
 			{

@@ -43,11 +43,22 @@ namespace Torrimex.Obdatra.UI.Tests
 		}
 
 		[Fact]
-		public void ThemeListHoldsTheThreeThemesOrNullWithoutThem()
+		public void ThemeListHoldsEveryThemeFileOrNullWithoutThem()
 		{
 			string[] themes = ThemeController.Instance.GetAvailableThemeList();
 			Array.Sort(themes);
 			Assert.Equal(new string[] { "Day", "Night", "Normal" }, themes);
+
+			// A fourth theme file is listed too.
+			string staticDataDirectory = Path.Combine(Path.GetTempPath(), "FourThemes");
+			string themeDirectory = Path.Combine(staticDataDirectory, Path.Combine("ThemeData", "ThemeCyvofen"));
+			Directory.CreateDirectory(themeDirectory);
+			foreach (string name in new string[] { "Day", "Dusk", "Night", "Normal" })
+				File.WriteAllText(Path.Combine(themeDirectory, name + ".nst"), string.Empty);
+			AppSettingsHelper.ObdatraStaticDataDirectory = staticDataDirectory;
+			themes = ThemeController.Instance.GetAvailableThemeList();
+			Array.Sort(themes);
+			Assert.Equal(new string[] { "Day", "Dusk", "Night", "Normal" }, themes);
 
 			AppSettingsHelper.ObdatraStaticDataDirectory = Path.GetTempPath();
 			Assert.Null(ThemeController.Instance.GetAvailableThemeList());

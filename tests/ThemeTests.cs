@@ -36,6 +36,7 @@ namespace Torrimex.Obdatra.UI.Tests
 			Assert.Equal(9F, scaled.GetFont(ThemeConstants.DIALOG_TEXT_FONT).SizeInPoints);
 			Assert.Equal(24F, scaled.GetFont(ThemeConstants.APPLICATION_TITLE_FONT).SizeInPoints);
 			Assert.Equal(FontStyle.Bold, scaled.GetFont(ThemeConstants.APPLICATION_TITLE_FONT).Style);
+			Assert.Null(scaled.GetFont("Missing"));
 		}
 
 		[Fact]
