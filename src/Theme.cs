@@ -73,7 +73,7 @@ namespace Torrimex.Obdatra.UI
 		private Size					_sizeBackgroundForm		= new Size(DEFAULT_BACKGROUNDFORM_WIDTH,
 			DEFAULT_BACKGROUNDFORM_HEIGHT);
 		private Point					_locationApplicationDialog	= new Point(0, DEFAULT_SYSTEM_MESSAGE_PANEL_HEIGHT);
-		private Point					_locationMaxMinButton	= new Point(DEFAULT_MAXMIN_BUTTON_X, 0);
+		private Point					_locationMaxMinButton	= new Point(DEFAULT_MAXMIN_BUTTON_X, DEFAULT_MAXMIN_BUTTON_Y);
 		private Point					_locationAlarmIcon		= new Point(DEFAULT_ALARM_ICON_X, DEFAULT_ALARM_ICON_Y);
 		private Point					_locationSystemMessagePanel	= new Point(DEFAULT_SYSTEM_MESSAGE_PANEL_X, DEFAULT_SYSTEM_MESSAGE_PANEL_Y);
 		private Point					_locationBackgroundForm = new Point(DEFAULT_BACKGROUNDFORM_X, DEFAULT_BACKGROUNDFORM_Y);
@@ -156,7 +156,7 @@ namespace Torrimex.Obdatra.UI
 		private Point					_locationVolButton      = new Point(DEFAULT_VOL_BUTTON_X, DEFAULT_TOP_MENU_BUTTON_Y);
 		private Point					_locationControlButton	;
 		private Size					_sizeAlarmsButton		= new Size(DEFAULT_ALARMS_BUTTON_WIDTH, DEFAULT_TOP_MENU_BUTTON_HEIGHT);
-		private Point					_locationAlarmsButton	= new Point(496, DEFAULT_TOP_MENU_BUTTON_Y);
+		private Point					_locationAlarmsButton	= new Point(DEFAULT_ALARMS_BUTTON_X, DEFAULT_TOP_MENU_BUTTON_Y);
 
 		// Bottom menu
 		private const int DEFAULT_BOTTOM_MENU_WIDTH = 800;
@@ -425,7 +425,7 @@ namespace Torrimex.Obdatra.UI
 			_sizePopupLabel           = ScaleSize(DEFAULT_SYSTEM_MESSAGE_PANEL_WIDTH, DEFAULT_SYSTEM_MESSAGE_PANEL_HEIGHT);
 			_dimensionControlPanelButtonSpacing = ScaleYDimension(DEFAULT_CONTROL_PANEL_BUTTON_SPACING);
 			_dimensionControlPanelMenuSpacer    = ScaleYDimension(DEFAULT_CONTROL_PANEL_MENU_SPACER);
-			_dimensionControlPanelButtonX       = ScaleYDimension(0); //scaling X by 0
+			_dimensionControlPanelButtonX       = ScaleXDimension(DEFAULT_CONTROL_PANEL_BUTTON_X);
 			_dimensionScrollButtonWidth         = ScaleXDimension(DEFAULT_SCROLLBUTTONS_WIDTH);
 			_dimensionGridRowHeight             = ScaleYDimension(DEFAULT_GRID_ROW_HEIGHT);
 			_dimensionApplicationDialogBackPanelBorder = ScaleXDimension(DEFAULT_APPLICATION_DIALOG_BACK_PANEL_BORDER);
