@@ -89,7 +89,7 @@ namespace Torrimex.Obdatra.UI
 		public const string RIGHT_MENU_INDICATOR_OFF					= "RightMenuIndicatorOff";
 		#endregion
 
-		#region Bottome Menu
+		#region Bottom Menu
 		public const string BOTTOM_MENU_BKG								= "BottomMenuBkg";
 		
 		/// <summary>
