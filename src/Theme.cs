@@ -130,7 +130,7 @@ namespace Torrimex.Obdatra.UI
 		private const int DEFAULT_VOL_BUTTON_X = 428;
 		private const int DEFAULT_ALARMS_BUTTON_X = 496;
 		private const int DEFAULT_CONTROL_BUTTON_X = 576;
-		// Vales specifically for the P38 display
+		// Values specifically for the P38 display
 		private const int P38_TOP_MENU_BUTTON_WIDTH = 90;
 		private const int P38_OUT_BUTTON_X = 104;
 		private const int P38_IN_BUTTON_X = 202;
@@ -281,8 +281,6 @@ namespace Torrimex.Obdatra.UI
 			// Read all resources sequentially
 			System.Collections.IDictionaryEnumerator ide = rr.GetEnumerator();
 
-			Image newSizeImage;
-
 			object objectValue = null;
 			HybridDictionary collectionToAdd = null;
 
@@ -296,12 +294,11 @@ namespace Torrimex.Obdatra.UI
 				else if(objectValue is Image) {
 					collectionToAdd = _images;
 
-					newSizeImage = (Image)objectValue;
+					Image resourceImage = (Image)objectValue;
 					// Every image is replaced at load time by a new scaled Bitmap, so GetImage
 					// returns this copy, and the resource image is disposed.
-					newSizeImage = new Bitmap(newSizeImage, this.ScaleImageSize(newSizeImage.Width, newSizeImage.Height));
-					((Image)objectValue).Dispose();
-					objectValue = newSizeImage;
+					objectValue = new Bitmap(resourceImage, this.ScaleImageSize(resourceImage.Width, resourceImage.Height));
+					resourceImage.Dispose();
 					}
 				else if(objectValue is Font) {
 					collectionToAdd = _fonts;
@@ -647,7 +644,7 @@ namespace Torrimex.Obdatra.UI
 						// When the top menu is shown, the frame height is shrunk by the share of
 						// the dialog that the menu takes. At defaults the factor is (523-37)/523 ≈
 						// 0.929, so the height 321 becomes 298 after truncation.
-						float yScaleFactor = (float)(_sizeApplicationDialog.Height - _sizeTopMenu.Height)/(float)_sizeApplicationDialog.Height;
+						float yScaleFactor = (float)(_sizeApplicationDialog.Height - _sizeTopMenu.Height)/_sizeApplicationDialog.Height;
 						outputSize = new Size(_sizeQKFrame.Width, (int)(_sizeQKFrame.Height*yScaleFactor));
 					}
 					else
