@@ -22,7 +22,7 @@ namespace Torrimex.Obdatra.UI
 		private ThemeController()
 		{
             // Set theme data sub directory
-			bool hideOkCancelButton = (AppSettingsHelper.FormBorderStyle == FormBorderStyle.None);
+			bool doScreenScaling = (AppSettingsHelper.FormBorderStyle == FormBorderStyle.None);
             string palette = GUIUserSettingsController.Instance.GetSetting("Palette");
             // A missing or empty saved palette falls back to the "Normal" theme file.
             if ((palette == null) || (palette == string.Empty))
@@ -41,7 +41,7 @@ namespace Torrimex.Obdatra.UI
 			}
 
             // Set current theme
-			_currentTheme = GetTheme(palette, hideOkCancelButton);
+			_currentTheme = GetTheme(palette, doScreenScaling);
 		}
 
         /// <summary>
@@ -131,19 +131,15 @@ namespace Torrimex.Obdatra.UI
 		{
 			string fullThemeDirectory = Path.Combine(AppSettingsHelper.ObdatraStaticDataDirectory, Path.Combine("ThemeData", _productSubDirectory));
 
-			Theme theme = null;
-
 			// load theme
 			try
 			{
-				theme = new Theme(themeName, fullThemeDirectory, doScreenScaling, TopMenuShouldBeVisible);
+				return new Theme(themeName, fullThemeDirectory, doScreenScaling, TopMenuShouldBeVisible);
 			}
 			catch
 			{
 				return null;
 			}
-
-			return theme;
 		}
 
 		public string[] GetAvailableThemeList()
@@ -193,11 +189,9 @@ namespace Torrimex.Obdatra.UI
         /// </summary>
         static ThemeController()
         {
-            SingletonRegistry.SetInstantiationState(MethodInfo.GetCurrentMethod().DeclaringType, SingletonManagement.InstantiationState.Instantiating);
-            {
-                _Instance = new ThemeController();
-                SingletonRegistry.SetInstantiationState(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType, SingletonManagement.InstantiationState.Instantiated);
-            }
+            SingletonRegistry.SetInstantiationState(MethodInfo.GetCurrentMethod().DeclaringType, InstantiationState.Instantiating);
+            _Instance = new ThemeController();
+            SingletonRegistry.SetInstantiationState(MethodInfo.GetCurrentMethod().DeclaringType, InstantiationState.Instantiated);
         }
         #endregion
 
